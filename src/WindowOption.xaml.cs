@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic.CompilerServices;
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using Xml = System.Xml;
@@ -16,6 +17,167 @@ namespace Xam
 {
     public partial class OptionWindow : Window, IComponentConnector
     {
+        public OptionWindow() : base()
+        {
+
+            InitializeComponent();
+        }
+
+#region "XAML で定義されたコンポーネント"
+
+        internal TabControl TabCtrOption;
+        internal TextBlock txtOptionDataDirHelp;
+        internal TextBox txtDir2018;
+        internal Button btnDirEdit2018;
+        internal CheckBox chkUpdate2018;
+        internal TextBox txtDir2017;
+        internal Button btnDirEdit2017;
+        internal CheckBox chkUpdate2017;
+        internal TextBox txtDir2016;
+        internal Button btnDirEdit2016;
+        internal CheckBox chkUpdate2016;
+        internal TextBox txtDir2015;
+        internal Button btnDirEdit2015;
+        internal CheckBox chkUpdate2015;
+        internal TextBox txtDir2014;
+        internal Button btnDirEdit2014;
+        internal CheckBox chkUpdate2014;
+        internal TextBox txtDir2013;
+        internal Button btnDirEdit2013;
+        internal CheckBox chkUpdate2013;
+        internal TextBox txtDir2012;
+        internal Button btnDirEdit2012;
+        internal CheckBox chkUpdate2012;
+        internal TextBox txtDir2011;
+        internal Button btnDirEdit2011;
+        internal CheckBox chkUpdate2011;
+        internal TextBox txtDir2010;
+        internal Button btnDirEdit2010;
+        internal CheckBox chkUpdate2010;
+        internal TextBox txtDir2009;
+        internal Button btnDirEdit2009;
+        internal CheckBox chkUpdate2009;
+        internal TextBox txtDir2008;
+        internal Button btnDirEdit2008;
+        internal CheckBox chkUpdate2008;
+        internal TextBox txtDir2007;
+        internal Button btnDirEdit2007;
+        internal CheckBox chkUpdate2007;
+        internal TextBox txtDir2006;
+        internal Button btnDirEdit2006;
+        internal CheckBox chkUpdate2006;
+        internal TextBox txtDir2005;
+        internal Button btnDirEdit2005;
+        internal CheckBox chkUpdate2005;
+        internal TextBox txtDir2004;
+        internal Button btnDirEdit2004;
+        internal CheckBox chkUpdate2004;
+        internal TextBox txtDir2003;
+        internal Button btnDirEdit2003;
+        internal CheckBox chkUpdate2003;
+        internal TextBox txtDir2002;
+        internal Button btnDirEdit2002;
+        internal CheckBox chkUpdate2002;
+        internal TextBox txtDir2001;
+        internal Button btnDirEdit2001;
+        internal CheckBox chkUpdate2001;
+        internal TextBox txtDir2000;
+        internal Button btnDirEdit2000;
+        internal CheckBox chkUpdate2000;
+        internal GroupBox gboxOptionWpApp;
+        internal RadioButton rdoWord;
+        internal RadioButton rdoIchitaro;
+        internal GroupBox gboxOptionMakeTest;
+        internal RadioButton rdoAuto;
+        internal RadioButton rdoManual;
+        internal GroupBox gboxOptionHistory;
+        internal CheckBox chkHistory;
+        internal GroupBox gboxPaper;
+        internal ListBox lboxPaperFormat;
+        internal ContextMenu ContextMenuPaperFormat;
+        internal MenuItem ContextMenuPaperFormat_Delete;
+        internal Button btnAddTemplate;
+        internal GroupBox gboxOrder;
+        internal RadioButton rdoKougo;
+        internal RadioButton rdoBetubetu;
+        internal RadioButton rdoMondaiOnly;
+        internal RadioButton rdoKaitouOnly;
+        internal Image imgKougo;
+        internal Image imgBetubetu;
+        internal Image imgMondaiOnly;
+        internal Image imgKaitouOnly;
+        internal C1.WPF.RichTextBox.C1RichTextBox rchJunjoSample;
+        internal GroupBox gboxOutputInfo;
+        internal CheckBox chkOPutFileNo;
+        internal CheckBox chkOPutNendo;
+        internal CheckBox chkOPutNittei;
+        internal CheckBox chkOPutMemo;
+        internal CheckBox chkOPutJoken;
+        internal CheckBox chkOPutBunrui;
+        internal CheckBox chkOPutBikou;
+        internal GroupBox gboxSearchNendo;
+        internal CheckBox chk2018;
+        internal CheckBox chk2017;
+        internal CheckBox chk2016;
+        internal CheckBox chk2015;
+        internal CheckBox chk2014;
+        internal CheckBox chk2013;
+        internal CheckBox chk2012;
+        internal CheckBox chk2011;
+        internal CheckBox chk2010;
+        internal CheckBox chk2009;
+        internal CheckBox chk2008;
+        internal CheckBox chk2007;
+        internal CheckBox chk2006;
+        internal CheckBox chk2005;
+        internal CheckBox chk2004;
+        internal CheckBox chk2003;
+        internal CheckBox chk2002;
+        internal CheckBox chk2001;
+        internal CheckBox chk2000;
+        internal GroupBox gboxShowDefault;
+        internal RadioButton rdoPreDspON;
+        internal RadioButton rdoPreDspOFF;
+        internal GroupBox gboxUpdateCheck;
+        internal RadioButton rdoUpdateAuto;
+        internal StackPanel spnlUpdateAutoParts;
+        internal RadioButton rdoUpdateDay;
+        internal RadioButton rdoUpdateWeek;
+        internal RadioButton rdoUpdateMonth;
+        internal RadioButton rdoUpdateManual;
+        internal GroupBox gboxUpdateTarget;
+        internal RadioButton rdoTargetAll;
+        internal RadioButton rdoTargetNotAll;
+        internal GroupBox gboxUpdateContents;
+        internal RadioButton rdoUpdateFileAll;
+        internal RadioButton rdoUpdateFileParts;
+        internal StackPanel spnlUpdateFileParts;
+        internal CheckBox chkUpdateFileWord;
+        internal CheckBox chkUpdateFileIchitaro;
+        internal CheckBox chkUpdateFilePDF;
+        internal CheckBox chkUpdateFileTXT;
+        internal CheckBox chkUpdateFileTXT0;
+        internal RadioButton rdoUpdateFileManual;
+        internal GroupBox gboxProxy;
+        internal CheckBox chkUseProxy;
+        internal TextBox txtProxyURL;
+        internal TextBox txtProxyPort;
+        internal Button btnOK;
+        internal Button btnCancel;
+        private bool _contentLoaded;
+        #endregion
+
+        [DebuggerNonUserCode, GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        public void InitializeComponent()
+        {
+            if (!_contentLoaded)
+            {
+                _contentLoaded = true;
+                Uri resourceLocater = new Uri("/Xam18C_S;component/windowoption.xaml", UriKind.Relative);
+                Application.LoadComponent(this, resourceLocater);
+            }
+        }
+
         [DebuggerNonUserCode()]
         [GeneratedCode("PresentationBuildTasks", "4.0.0.0"), EditorBrowsable(EditorBrowsableState.Never)]
         public void Connect(int connectionId, object target)
