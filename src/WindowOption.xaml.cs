@@ -21,6 +21,7 @@ namespace Xam
         {
 
             InitializeComponent();
+            btnOK.Click += (sender, e) => DialogResult = true;
         }
 
 #region "XAML で定義されたコンポーネント"
