@@ -1,17 +1,10 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Xml = System.Xml;
-
-using System.Windows.Ink;
 using System.Windows.Markup;
-using System.Windows.Media.Animation;
-using C1.WPF.RichTextBox;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Xam
 {

@@ -1,12 +1,7 @@
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows;
-using System.Windows.Controls;
-using Xml = System.Xml;
-
-using System.Windows.Ink;
 using System.Windows.Markup;
-using System.Windows.Media.Animation;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
